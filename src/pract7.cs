@@ -621,9 +621,9 @@ namespace BIT3202
 
         private void Button1_Click(object sender, System.EventArgs e)
         {
-            float n1 = Conversions.ToSingle(ComboBox1.Text);
-            float m1 = Conversions.ToSingle(ComboBox2.Text);
-            float e1 = Conversions.ToSingle(ComboBox3.Text);
+            float n1 = (float)Conversion.Val(ComboBox1.Text);
+            float m1 = (float)Conversion.Val(ComboBox2.Text);
+            float e1 = (float)Conversion.Val(ComboBox3.Text);
             float score = n1 + m1 + e1;
             TextBox1.Text = Conversions.ToString(score);
             if (score >= 80)

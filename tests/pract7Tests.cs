@@ -31,8 +31,8 @@ namespace BIT3202.Tests
                 }
             };
             timer.Start();
-            ((Button)form.Controls["Button1"]).PerformClick();
-            timer.Stop();
+            try { ((Button)form.Controls["Button1"]).PerformClick(); }
+            finally { timer.Stop(); }
             popped = seen;
             return form;
         }
@@ -74,6 +74,7 @@ namespace BIT3202.Tests
         [InlineData("20", "20", "15", "D+")]
         [InlineData("20", "20", "10", "D")]
         [InlineData("20", "20", "9", "F")]
+        [InlineData("", "20", "30", "D")]
         public void GradeRuleAtEachLowerEdge(string n1, string m1, string e1, string grade)
         {
             bool popped;
