@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Diagnostics;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
@@ -12,8 +11,6 @@ namespace BIT3202
     [DesignerGenerated()]
     public class pract7 : System.Windows.Forms.Form
     {
-        private static List<WeakReference> __ENCList = new List<WeakReference>();
-
         // Form overrides dispose to clean up the component list.
         [DebuggerNonUserCode()]
         protected override void Dispose(bool disposing)
@@ -33,9 +30,6 @@ namespace BIT3202
         [DebuggerNonUserCode()]
         public pract7()
         {
-            {
-                lock (__ENCList) __ENCList.Add(new WeakReference(this));
-            }
             InitializeComponent();
         }
 
